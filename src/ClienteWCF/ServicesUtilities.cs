@@ -1,0 +1,46 @@
+using System.Net;
+
+namespace ClienteWCF
+{
+    public class ServicesUtilities
+    {
+        public ServicesUtilities(){}
+        public Bancs.catalogueResponse EjecutaConsulta()
+        {
+            Bancs.catalogueRequest request = new Bancs.catalogueRequest();
+            Bancs.agentInfo agentInfo = new Bancs.agentInfo();
+            agentInfo.agentCode = "AGT00621067";
+            agentInfo.participationPercentage = "0";
+            // The serializer omits cessionPercentage unless cessionPercentageSpecified is true, so
+            // this zero is not sent as written.
+            agentInfo.cessionPercentage = 0;
+
+            Bancs.catalogue catalogue = new Bancs.catalogue();
+            catalogue.catalogueName = "Estado Civil";
+
+            request.agentInfo = agentInfo;
+            request.catalogue = catalogue;
+            // Each call builds a new proxy with the same address, login and timeout.
+            return ClienteBancs().getCatalogueDetails(request);
+        }
+
+        private Bancs.SecureBancsWSService ClienteBancs()
+        {
+            string wsUrl = "https://servicioswebqa.insurer.example:9104/BancsAPIWebservices/SecureBancsWS";
+            string userName = "service-user";
+            string password = "<password>";
+            // The timeout is in milliseconds, so 600000 is ten minutes per call.
+            int wsTimeOut = 600000;
+
+            Bancs.SecureBancsWSService clienteBancs = new Bancs.SecureBancsWSService();
+            // This replaces the address the proxy constructor sets by default.
+            clienteBancs.Url = wsUrl;
+
+            NetworkCredential nc = new NetworkCredential(userName, password);
+            clienteBancs.Credentials = nc;
+            clienteBancs.Timeout = wsTimeOut;
+
+            return clienteBancs;
+        }
+    }
+}
