@@ -1,3 +1,4 @@
+using System.Configuration;
 using System.Net;
 
 namespace ClienteWCF
@@ -11,9 +12,8 @@ namespace ClienteWCF
             Bancs.agentInfo agentInfo = new Bancs.agentInfo();
             agentInfo.agentCode = "AGT00621067";
             agentInfo.participationPercentage = "0";
-            // The serializer omits cessionPercentage unless cessionPercentageSpecified is true, so
-            // this zero is not sent as written.
             agentInfo.cessionPercentage = 0;
+            agentInfo.cessionPercentageSpecified = true;
 
             Bancs.catalogue catalogue = new Bancs.catalogue();
             catalogue.catalogueName = "Estado Civil";
@@ -26,7 +26,7 @@ namespace ClienteWCF
 
         private Bancs.SecureBancsWSService ClienteBancs()
         {
-            string wsUrl = "https://servicioswebqa.insurer.example:9104/BancsAPIWebservices/SecureBancsWS";
+            string wsUrl = ConfigurationManager.AppSettings["wsUrl"] ?? "https://servicioswebqa.insurer.example:9104/BancsAPIWebservices/SecureBancsWS";
             string userName = "service-user";
             string password = "<password>";
             // The timeout is in milliseconds, so 600000 is ten minutes per call.
