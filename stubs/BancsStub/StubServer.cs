@@ -22,6 +22,7 @@ namespace BancsStub
         readonly HttpListener listener = new HttpListener();
         readonly string prefix;
         readonly XElement catalogues;
+        readonly PolicyBook policies = new PolicyBook();
 
         public StubServer(string prefix)
         {
@@ -104,6 +105,12 @@ namespace BancsStub
             {
                 case ActionPrefix + "getCatalogueDetails":
                     return Reply("getCatalogueDetails", "catalogueResponse", GetCatalogueDetails(call.Element(Messages + "catalogueRequest").Element("catalogue")));
+                case ActionPrefix + "getIssuanceDetails":
+                    return Reply("getIssuanceDetails", "issuanceResponse", policies.Issue(call.Element(Messages + "issuanceRequest").Element("issuance")));
+                case ActionPrefix + "searchDetails":
+                    return Reply("searchDetails", "searchResponse", policies.Search(call.Element(Messages + "searchRequest").Element("search")));
+                case ActionPrefix + "getEndorsementDetails":
+                    return Reply("getEndorsementDetails", "endorsementResponse", policies.Endorse(call.Element(Messages + "endorsementRequest").Element("endorsement")));
                 default:
                     throw new NotSupportedException("The stand-in does not serve " + action);
             }
@@ -114,16 +121,11 @@ namespace BancsStub
             return new XElement(Webservices + (operation + "Response"), new XElement(Messages + responseName, content));
         }
 
-        static XElement Error(string code, string message)
-        {
-            return new XElement("errorDetails", new XElement("errorCode", code), new XElement("errorMessage", message));
-        }
-
         object[] GetCatalogueDetails(XElement catalogue)
         {
             string name = (string)catalogue?.Element("catalogueName");
             XElement details = catalogues.Elements("catalogueDetails").FirstOrDefault(c => (string)c.Element("catalogueName") == name);
-            object answer = details ?? Error("CAT-001", string.IsNullOrEmpty(name) ? "catalogueName is required" : "Unknown catalogue: " + name);
+            object answer = details ?? PolicyBook.Error("CAT-001", string.IsNullOrEmpty(name) ? "catalogueName is required" : "Unknown catalogue: " + name);
             return new object[] { catalogue?.Element("requestId"), answer };
         }
     }
