@@ -87,6 +87,15 @@ namespace BancsStub
             return echo.Concat(new[] { new XElement("issuanceDetails", details) }).ToArray();
         }
 
+        public List<string> IssuedWith(string agentCode)
+        {
+            lock (policies)
+            {
+                return policies.Where(policy => policy.Value.Agents.Any(agent => (string)agent.Element("agentCode") == agentCode))
+                    .Select(policy => policy.Key).OrderBy(number => number).ToList();
+            }
+        }
+
         public object[] Search(XElement search)
         {
             object requestId = search.Element("requestId");

@@ -2,6 +2,8 @@
 // real service. It takes SOAP 1.1 POSTs on HttpListener, picks the operation by SOAPAction, and reads
 // and writes the wire format of the proxy in src/Bancs/Reference.cs as plain XML.
 using System;
+using System.IO;
+using System.IO.Compression;
 using System.Linq;
 using System.Net;
 using System.Text;
@@ -18,6 +20,9 @@ namespace BancsStub
         static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Webservices = "http://webservices";
         static readonly XNamespace Messages = "http://www.obdavio.com/BancsAPIWebservices/BancsAPIWebservices";
+        static readonly XNamespace Visor = "http://ixnezo.mx/visor";
+        static readonly XNamespace Ficheros = "http://mx.com.ixnezo.ws/FicherosVehiculosWS/";
+        static readonly XNamespace XmlMime = "http://www.w3.org/2005/05/xmlmime";
 
         readonly HttpListener listener = new HttpListener();
         readonly string prefix;
@@ -111,6 +116,10 @@ namespace BancsStub
                     return Reply("searchDetails", "searchResponse", policies.Search(call.Element(Messages + "searchRequest").Element("search")));
                 case ActionPrefix + "getEndorsementDetails":
                     return Reply("getEndorsementDetails", "endorsementResponse", policies.Endorse(call.Element(Messages + "endorsementRequest").Element("endorsement")));
+                case ActionPrefix + "getPolicyDocument":
+                    return new XElement(Visor + "getDocumentResponse", GetPolicyDocument(call.Element("viewDocument") ?? call.Element("downloadDocument")));
+                case ActionPrefix + "descargarFichero":
+                    return new XElement(Ficheros + "descargarFicheroResponse", AgentFile((string)call.Element("agentInfo")?.Element("agentCode")));
                 default:
                     throw new NotSupportedException("The stand-in does not serve " + action);
             }
@@ -127,6 +136,37 @@ namespace BancsStub
             XElement details = catalogues.Elements("catalogueDetails").FirstOrDefault(c => (string)c.Element("catalogueName") == name);
             object answer = details ?? PolicyBook.Error("CAT-001", string.IsNullOrEmpty(name) ? "catalogueName is required" : "Unknown catalogue: " + name);
             return new object[] { catalogue?.Element("requestId"), answer };
+        }
+
+        // viewDocument or downloadDocument: the document's address on this stand-in, from its filters and agent.
+        XElement GetPolicyDocument(XElement document)
+        {
+            string kind = document.Name.LocalName == "viewDocument" ? "View" : "Download";
+            XElement filters = document.Element("filtros");
+            string filtroh = (string)filters?.Element("filtroh");
+            string url = prefix + "documents/" + kind.ToLowerInvariant()
+                + "?filtrop=" + Uri.EscapeDataString((string)filters?.Element("filtrop") ?? "")
+                + (filtroh == null ? "" : "&filtroh=" + Uri.EscapeDataString(filtroh))
+                + "&agentId=" + Uri.EscapeDataString((string)document.Element("AgentId") ?? "");
+            return new XElement(document.Name.LocalName + "Response", new XElement(kind + "DocumentUrl", url));
+        }
+
+        // A zip of one text entry, named after the agent, that lists the policies issued with that agent.
+        XElement AgentFile(string agentCode)
+        {
+            using (MemoryStream buffer = new MemoryStream())
+            {
+                using (ZipArchive zip = new ZipArchive(buffer, ZipArchiveMode.Create))
+                using (StreamWriter entry = new StreamWriter(zip.CreateEntry(agentCode + ".txt").Open()))
+                {
+                    foreach (string policyNumber in policies.IssuedWith(agentCode))
+                    {
+                        entry.WriteLine(policyNumber);
+                    }
+                }
+                return new XElement("file", new XAttribute(XNamespace.Xmlns + "xmlmime", XmlMime),
+                    new XAttribute(XmlMime + "contentType", "application/zip"), Convert.ToBase64String(buffer.ToArray()));
+            }
         }
     }
 }

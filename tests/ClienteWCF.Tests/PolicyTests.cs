@@ -19,7 +19,7 @@ namespace ClienteWCF.Tests
             return new Bancs.partyInfo { partyCode = partyCode, name = name, partyRole = "Contratante" };
         }
 
-        static Bancs.issuanceRequest Issuance(Bancs.issuanceTypeOperation typeOperation, string agentCode)
+        internal static Bancs.issuanceRequest Issuance(Bancs.issuanceTypeOperation typeOperation, string agentCode)
         {
             return new Bancs.issuanceRequest { issuance = new Bancs.issuance {
                 requestId = "R-2", userCode = "U-1", roleCode = "AGENT",
