@@ -15,7 +15,7 @@ namespace BancsStub
 {
     public class StubServer
     {
-        public const string ServicePath = "BancsAPIWebservices/SecureBancsWS";
+        const string ServicePath = "BancsAPIWebservices/SecureBancsWS";
         const string ActionPrefix = "http://ixnezo.mx.bancs.integrator/";
         static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Webservices = "http://webservices";
@@ -33,7 +33,7 @@ namespace BancsStub
         {
             this.prefix = prefix.EndsWith("/") ? prefix : prefix + "/";
             listener.Prefixes.Add(this.prefix);
-            using (var data = typeof(StubServer).Assembly.GetManifestResourceStream("catalogues.xml"))
+            using (Stream data = typeof(StubServer).Assembly.GetManifestResourceStream("catalogues.xml"))
             {
                 catalogues = XElement.Load(data);
             }
