@@ -135,10 +135,10 @@ namespace BancsStub
                     return new object[] { requestId, Error("END-001", "Unknown policy: " + number) };
                 }
                 XElement change = general.Element("endorseCustomerInfo");
-                if (change != null)
+                XElement customer = change?.Element("endorseCustomerDetails");
+                if (customer != null)
                 {
-                    XElement customer = change.Element("endorseCustomerDetails");
-                    string partyCode = (string)customer?.Element("partyCode");
+                    string partyCode = (string)customer.Element("partyCode");
                     string action = (string)change.Element("action");
                     int index = policy.Customers.FindIndex(c => (string)c.Element("partyCode") == partyCode);
                     if (action == "insert")
