@@ -19,6 +19,7 @@ namespace BancsStub
             public List<XElement> Endorsements = new List<XElement>();
         }
 
+        static readonly XNamespace Xsi = "http://www.w3.org/2001/XMLSchema-instance";
         readonly Dictionary<string, Policy> policies = new Dictionary<string, Policy>();
         int lastNumber;
 
@@ -136,7 +137,8 @@ namespace BancsStub
                 }
                 XElement change = general.Element("endorseCustomerInfo");
                 XElement customer = change?.Element("endorseCustomerDetails");
-                if (customer != null)
+                // The proxy sends a null endorseCustomerDetails as xsi:nil: that names no customer either.
+                if (customer != null && (bool?)customer.Attribute(Xsi + "nil") != true)
                 {
                     string partyCode = (string)customer.Element("partyCode");
                     string action = (string)change.Element("action");
