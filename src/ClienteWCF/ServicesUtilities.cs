@@ -36,8 +36,7 @@ namespace ClienteWCF
             // This replaces the address the proxy constructor sets by default.
             clienteBancs.Url = wsUrl;
 
-            NetworkCredential nc = new NetworkCredential(userName, password);
-            clienteBancs.Credentials = nc;
+            clienteBancs.Credentials = new NetworkCredential(userName, password);
             clienteBancs.Timeout = wsTimeOut;
 
             return clienteBancs;
